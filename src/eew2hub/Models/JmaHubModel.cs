@@ -85,6 +85,14 @@ namespace eew2hub.Models
         public Intensity Intensity { get; set; }
         public Comments Comments { get; set; }
     }
+    public class Control
+    {
+    }
+
+    public class Head
+    {
+    }
+
     public class Root
     {
         public Control Control { get; set; }
