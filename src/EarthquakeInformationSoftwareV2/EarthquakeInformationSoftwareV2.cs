@@ -136,7 +136,7 @@ namespace EarthquakeInformationSoftwareV2
                                 {
                                     try
                                     {
-                                        string format = "\tyyyy年M月dd日HH時mm分ごろ";
+                                        string format = "yyyy年M月dd日HH時mm分ごろ";
                                         // ParseExact throws whenever the cell is not a time. The
                                         // catch below is the normal path for epicentre and
                                         // magnitude cells, not only for errors.
@@ -201,7 +201,7 @@ namespace EarthquakeInformationSoftwareV2
                                 {
                                     try
                                     {
-                                        string format = "\tyyyy年M月dd日HH時mm分ごろ";
+                                        string format = "yyyy年M月dd日HH時mm分ごろ";
                                         DateTime dTime = DateTime.ParseExact(txt, format, null);
                                         lbl[count2].Text = dTime.ToString("dd日HH時mm分ごろ");
                                     }
