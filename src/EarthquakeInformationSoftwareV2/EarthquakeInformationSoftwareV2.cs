@@ -49,8 +49,8 @@ namespace EarthquakeInformationSoftwareV2
             try
             {
                 //HTML読み込み
-                WebRequest request = WebRequest.Create("https://typhoon.yahoo.co.jp/weather/jp/earthquake/list/");
-                await Task.Run(() => WebRequest.Create("https://typhoon.yahoo.co.jp/weather/jp/earthquake/list/"));
+                WebRequest request = WebRequest.Create(Environment.GetEnvironmentVariable("EARTHQUAKE_LIST_URL") ?? "https://typhoon.yahoo.co.jp/weather/jp/earthquake/list/");
+                await Task.Run(() => WebRequest.Create(Environment.GetEnvironmentVariable("EARTHQUAKE_LIST_URL") ?? "https://typhoon.yahoo.co.jp/weather/jp/earthquake/list/"));
                 WebResponse response = request.GetResponse();
                 Stream responseString = response.GetResponseStream();
                 StreamReader encode = new StreamReader(responseString, Encoding.UTF8);
@@ -336,7 +336,7 @@ namespace EarthquakeInformationSoftwareV2
             try
             {
                 HttpClient client = new HttpClient();
-                string URL = "https://dev.quakefeed.example/webapi/earthquake/post_data.json";
+                string URL = Environment.GetEnvironmentVariable("EARTHQUAKE_JSON_URL") ?? "https://dev.quakefeed.example/webapi/earthquake/post_data.json";
                 string JSON = await client.GetStringAsync(URL);
                 // A missing Body, Comments or Earthquake leads to a null dereference, which the
                 // catch below turns into "読み込み中".
