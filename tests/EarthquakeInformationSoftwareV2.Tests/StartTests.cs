@@ -8,13 +8,11 @@ namespace EarthquakeInformationSoftwareV2.Tests
         [Fact]
         public void StartOpensThePanelOwnedByTheMainWindow()
         {
-            using (Form main = Window.Start())
-            {
-                Form panel = Assert.Single(main.OwnedForms);
-                Assert.IsType<EarthquakeInformationSoftwareV2>(panel);
-                Assert.True(panel.Visible);
-                Assert.Empty(Window.Errors);
-            }
+            Form main = Window.Start();
+            Form panel = Assert.Single(main.OwnedForms);
+            Assert.IsType<EarthquakeInformationSoftwareV2>(panel);
+            Assert.True(panel.Visible);
+            Assert.Empty(Window.Errors);
         }
     }
 }
