@@ -65,6 +65,7 @@ namespace EarthquakeInformationSoftwareV2.Tests
             Assert.Equal("5.1", Window.Find(main, "magnitude_lbl2").Text);
             Assert.Equal("4", Window.Find(main, "Shindo_lbl2").Text);
             Assert.Equal("宮城県沖", Window.Find(main, "Shingen_lbl3").Text);
+            Assert.Equal("6.3", Window.Find(main, "magnitube_lbl3").Text);
         }
 
         [Theory]
