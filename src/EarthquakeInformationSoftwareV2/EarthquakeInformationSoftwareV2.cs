@@ -56,6 +56,7 @@ namespace EarthquakeInformationSoftwareV2
                 StreamReader encode = new StreamReader(responseString, Encoding.UTF8);
                 
                 string request_html = encode.ReadToEnd();
+                response.Close();
 
                 //table切り取り
                 var parser = new AngleSharp.Html.Parser.HtmlParser();
@@ -136,7 +137,7 @@ namespace EarthquakeInformationSoftwareV2
                                 {
                                     try
                                     {
-                                        string format = "yyyy年M月dd日HH時mm分ごろ";
+                                        string format = "yyyy年M月d日HH時mm分ごろ";
                                         // ParseExact throws whenever the cell is not a time. The
                                         // catch below is the normal path for epicentre and
                                         // magnitude cells, not only for errors.
@@ -201,7 +202,7 @@ namespace EarthquakeInformationSoftwareV2
                                 {
                                     try
                                     {
-                                        string format = "yyyy年M月dd日HH時mm分ごろ";
+                                        string format = "yyyy年M月d日HH時mm分ごろ";
                                         DateTime dTime = DateTime.ParseExact(txt, format, null);
                                         lbl[count2].Text = dTime.ToString("dd日HH時mm分ごろ");
                                     }
