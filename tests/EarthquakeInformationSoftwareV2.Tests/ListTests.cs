@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,7 +10,7 @@ namespace EarthquakeInformationSoftwareV2.Tests
         static readonly string[] Rows =
         {
             "2026年12月16日 09時41分ごろ|---|---|3",
-            "2026年12月16日 03時12分ごろ|石川県能登地方|4.2|1",
+            "2026年12月6日 03時12分ごろ|石川県能登地方|4.2|1",
             "2026年12月15日 22時05分ごろ|千葉県東方沖|5.1|5弱",
             "2026年12月15日 14時30分ごろ|宮城県沖|6.3|6強",
             "2026年12月14日 08時17分ごろ|十勝沖（深さ約50km）|5.8|7",
@@ -29,7 +30,7 @@ namespace EarthquakeInformationSoftwareV2.Tests
             var expected = new[]
             {
                 ("16日09時41分ごろ", "調査中", "---", "3", Color.FromArgb(43, 198, 200)),
-                ("16日03時12分ごろ", "石川県能登地方", "4.2", "1", Color.FromArgb(50, 120, 210)),
+                ("06日03時12分ごろ", "石川県能登地方", "4.2", "1", Color.FromArgb(50, 120, 210)),
                 ("15日22時05分ごろ", "千葉県東方沖", "5.1", "5-", Color.FromArgb(255, 143, 0)),
                 ("15日14時30分ごろ", "宮城県沖", "6.3", "6+", Color.FromArgb(165, 0, 0)),
                 ("14日08時17分ごろ", "十勝沖", "5.8", "7", Color.FromArgb(128, 53, 123)),
@@ -46,6 +47,21 @@ namespace EarthquakeInformationSoftwareV2.Tests
                 Assert.Equal(colour.ToArgb(), Window.Find(main, "color" + row).BackColor.ToArgb());
             }
             Assert.True(Window.Find(main, "color1").Visible);
+        }
+
+        [Fact]
+        public void EachRefreshShowsTheChangedPage()
+        {
+            Window.ListPage = Window.Page(Rows);
+            Window.Json = null;
+            Form main = Window.Start();
+            Window.Until(() => Window.Find(main, "Shingen_lbl2").Text == "石川県能登地方");
+            foreach (string epicentre in new[] { "三陸沖", "福島県沖", "日向灘", "奄美大島近海" })
+            {
+                Window.ListPage = Window.Page(Rows.Select(row => row.Replace("石川県能登地方", epicentre)).ToArray());
+                Window.Tick(main, "Earthquakeinformation_tm");
+                Window.Until(() => Window.Find(main, "Shingen_lbl2").Text == epicentre);
+            }
         }
 
         [Fact]

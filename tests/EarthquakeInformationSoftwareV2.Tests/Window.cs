@@ -44,10 +44,14 @@ namespace EarthquakeInformationSoftwareV2.Tests
                 {
                     HttpListenerContext context = listener.GetContext();
                     string body = context.Request.Url.AbsolutePath == "/list/" ? ListPage : Json;
+                    // Answered as the stand-in's server does: HTTP/1.0, with a length, then closed.
+                    context.Response.ProtocolVersion = HttpVersion.Version10;
+                    context.Response.KeepAlive = false;
                     if (body == null) context.Response.StatusCode = 404;
                     else
                     {
                         byte[] bytes = Encoding.UTF8.GetBytes(body);
+                        context.Response.ContentLength64 = bytes.Length;
                         context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                     }
                     context.Response.Close();
@@ -82,6 +86,12 @@ namespace EarthquakeInformationSoftwareV2.Tests
         public static void Mouse(Control control, string onEvent, MouseButtons button, int x, int y) =>
             typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(control, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+
+        /// <summary>Raises the Tick of one of the panel's timers, as the timer does at the end of its interval.</summary>
+        public static void Tick(Form main, string timer) =>
+            typeof(System.Windows.Forms.Timer).GetMethod("OnTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(
+                typeof(EarthquakeInformationSoftwareV2).GetField(timer, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main.OwnedForms[0]),
+                new object[] { EventArgs.Empty });
 
         public static void Until(Func<bool> done)
         {
