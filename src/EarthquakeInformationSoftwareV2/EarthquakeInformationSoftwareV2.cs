@@ -51,11 +51,11 @@ namespace EarthquakeInformationSoftwareV2
                 //HTML読み込み
                 WebRequest request = WebRequest.Create(Environment.GetEnvironmentVariable("EARTHQUAKE_LIST_URL") ?? "https://typhoon.yahoo.co.jp/weather/jp/earthquake/list/");
                 await Task.Run(() => WebRequest.Create(Environment.GetEnvironmentVariable("EARTHQUAKE_LIST_URL") ?? "https://typhoon.yahoo.co.jp/weather/jp/earthquake/list/"));
-                WebResponse response = request.GetResponse();
+                WebResponse response = await request.GetResponseAsync();
                 Stream responseString = response.GetResponseStream();
                 StreamReader encode = new StreamReader(responseString, Encoding.UTF8);
                 
-                string request_html = encode.ReadToEnd();
+                string request_html = await encode.ReadToEndAsync();
                 response.Close();
 
                 //table切り取り
@@ -227,6 +227,7 @@ namespace EarthquakeInformationSoftwareV2
                             }
                         }
                         count++;
+                        if (count == count3) break;
                     }
                 }
                 // Show the first row's intensity area again when its epicentre is still under
@@ -339,6 +340,7 @@ namespace EarthquakeInformationSoftwareV2
                 HttpClient client = new HttpClient();
                 string URL = Environment.GetEnvironmentVariable("EARTHQUAKE_JSON_URL") ?? "https://dev.quakefeed.example/webapi/earthquake/post_data.json";
                 string JSON = await client.GetStringAsync(URL);
+                client.Dispose();
                 // A missing Body, Comments or Earthquake leads to a null dereference, which the
                 // catch below turns into "読み込み中".
                 Root easy = JsonConvert.DeserializeObject<Root>(JSON); //jsonを管理しやすく

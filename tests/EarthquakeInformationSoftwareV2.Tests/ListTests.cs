@@ -56,10 +56,15 @@ namespace EarthquakeInformationSoftwareV2.Tests
             Window.Json = null;
             Form main = Window.Start();
             Window.Until(() => Window.Find(main, "Shingen_lbl2").Text == "石川県能登地方");
+            // The first changed page answers slowly; the panel keeps answering while it waits.
+            Window.ListDelay = 3000;
             foreach (string epicentre in new[] { "三陸沖", "福島県沖", "日向灘", "奄美大島近海" })
             {
                 Window.ListPage = Window.Page(Rows.Select(row => row.Replace("石川県能登地方", epicentre)).ToArray());
+                var watch = System.Diagnostics.Stopwatch.StartNew();
                 Window.Tick(main, "Earthquakeinformation_tm");
+                Window.Pump();
+                Assert.True(watch.ElapsedMilliseconds < 2000, $"the panel did not answer for {watch.ElapsedMilliseconds} ms");
                 Window.Until(() => Window.Find(main, "Shingen_lbl2").Text == epicentre);
             }
         }

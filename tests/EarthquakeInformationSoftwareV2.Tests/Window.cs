@@ -23,11 +23,13 @@ namespace EarthquakeInformationSoftwareV2.Tests
         public static readonly List<Exception> Errors = new List<Exception>();
         public static string ListPage;
         public static string Json;
+        /// <summary>Milliseconds the next list answer waits.</summary>
+        public static int ListDelay;
 
         static Window()
         {
             Application.ThreadException += (sender, e) => Errors.Add(e.Exception);
-            // The test's thread is a pool thread that waits on the panel's synchronous list request.
+            // The panel's requests complete on pool threads, and the test's thread is one of them.
             ThreadPool.SetMinThreads(32, 32);
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
@@ -43,7 +45,9 @@ namespace EarthquakeInformationSoftwareV2.Tests
                 while (true)
                 {
                     HttpListenerContext context = listener.GetContext();
-                    string body = context.Request.Url.AbsolutePath == "/list/" ? ListPage : Json;
+                    bool list = context.Request.Url.AbsolutePath == "/list/";
+                    string body = list ? ListPage : Json;
+                    if (list) { Thread.Sleep(ListDelay); ListDelay = 0; }
                     // Answered as the stand-in's server does: HTTP/1.0, with a length, then closed.
                     context.Response.ProtocolVersion = HttpVersion.Version10;
                     context.Response.KeepAlive = false;
