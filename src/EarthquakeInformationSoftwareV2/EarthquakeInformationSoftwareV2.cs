@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using System.Net.Http;
 using Newtonsoft.Json;
 using eew2hub.Models;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement.ProgressBar;
 
 namespace EarthquakeInformationSoftwareV2
 {
@@ -151,7 +150,7 @@ namespace EarthquakeInformationSoftwareV2
                                         // epicentre.
                                         if ((count2 + 1) % 4 == 0)
                                         {
-                                            lbl[count2].Text = txt.Replace("---", "---").ToString();
+                                            lbl[count2].Text = txt;
                                             // A magnitude containing "-" from the second row on
                                             // moves count2 back four slots, so the next cells
                                             // overwrite those slots. count3 grows by one so the
@@ -167,7 +166,7 @@ namespace EarthquakeInformationSoftwareV2
                                         else
                                         {
                                             // An epicentre of "---" is shown as 調査中.
-                                            lbl[count2].Text = txt.Replace("---", "調査中").ToString();
+                                            lbl[count2].Text = txt.Replace("---", "調査中");
                                         }
                                     }
                                 }
@@ -210,7 +209,7 @@ namespace EarthquakeInformationSoftwareV2
                                     {
                                         if ((count2 + 1) % 4 == 0)
                                         {
-                                            lbl[count2].Text = txt.Replace("---", "---").ToString();
+                                            lbl[count2].Text = txt;
                                             if (txt.Contains("-") && count2 >= 5)
                                             {
                                                 count2 -= 4;
@@ -219,7 +218,7 @@ namespace EarthquakeInformationSoftwareV2
                                         }
                                         else
                                         {
-                                            lbl[count2].Text = txt.Replace("---", "調査中").ToString();
+                                            lbl[count2].Text = txt.Replace("---", "調査中");
                                         }
                                     }
                                 }
