@@ -51,15 +51,15 @@ namespace EarthquakeInformationSoftwareV2
                 WebRequest request = WebRequest.Create(Environment.GetEnvironmentVariable("EARTHQUAKE_LIST_URL") ?? "https://typhoon.yahoo.co.jp/weather/jp/earthquake/list/");
                 await Task.Run(() => WebRequest.Create(Environment.GetEnvironmentVariable("EARTHQUAKE_LIST_URL") ?? "https://typhoon.yahoo.co.jp/weather/jp/earthquake/list/"));
                 WebResponse response = await request.GetResponseAsync();
-                Stream responseString = response.GetResponseStream();
-                StreamReader encode = new StreamReader(responseString, Encoding.UTF8);
+                Stream responseStream = response.GetResponseStream();
+                StreamReader reader = new StreamReader(responseStream, Encoding.UTF8);
                 
-                string request_html = await encode.ReadToEndAsync();
+                string html = await reader.ReadToEndAsync();
                 response.Close();
 
                 //table切り取り
                 var parser = new AngleSharp.Html.Parser.HtmlParser();
-                var document = parser.ParseDocument(request_html);
+                var document = parser.ParseDocument(html);
                 // Skip(1) drops the table's header row.
                 IEnumerable<IElement> list_table = document.QuerySelectorAll("#main > .yjw_main_md > #eqhist > table > tbody > tr").Skip(1);
                 await Task.Run(() => document.QuerySelectorAll("#main > .yjw_main_md > #eqhist > table > tbody > tr").Skip(1));
@@ -74,59 +74,59 @@ namespace EarthquakeInformationSoftwareV2
                     { 21, time_lbl6 }, { 22, Shingen_lbl6 }, { 23, magnitube_lbl6 }, { 24, Shindo_lbl6 },
                     { 25, time_lbl7 }, { 26, Shingen_lbl7 }, { 27, magnitube_lbl7 }, { 28, Shindo_lbl7 },
                 };
-                Dictionary<string, Color> color2 = new Dictionary<string, Color>{
+                Dictionary<string, Color> intensityColors = new Dictionary<string, Color>{
                     {"1", Color.FromArgb(50, 120, 210)  }, {"2", Color.FromArgb(48, 167, 217) }, { "3", Color.FromArgb(43, 198, 200) },
                     { "4", Color.FromArgb(249, 234, 93) }, { "5弱", Color.FromArgb(255, 143, 0)}, { "5強", Color.FromArgb(240, 115, 0)},
                     { "6弱", Color.FromArgb(220, 39, 38) }, { "6強", Color.FromArgb(165, 0, 0)}, { "7", Color.FromArgb(128, 53, 123)},
                     {"---", Color.FromArgb(45, 45, 45) }
                 };
                 Dictionary<int, Panel> colorpanel = new Dictionary<int, Panel>{
-                    {4, color1 }, { 8, this.color2 }, { 12, color3 }, { 16, color4 }, { 20, color5 }, { 24, color6 }, { 28, color7 },
+                    {4, color1 }, { 8, color2 }, { 12, color3 }, { 16, color4 }, { 20, color5 }, { 24, color6 }, { 28, color7 },
                 };
                 //一時保存
-                var count = 0;
-                // count2 is the next label slot, starting at 1. count3 is the row count at which
+                var rowCount = 0;
+                // slot is the next label slot, starting at 1. rowLimit is the row count at which
                 // filling stops.
-                var count2 = 1;
-                var count3 = 7;
+                var slot = 1;
+                var rowLimit = 7;
 
                 //表へ挿入
                 foreach (var item in list_table)
                 {
                     //未調査中かチェック
-                    string[] itembox = item.TextContent.Split('\n');
+                    string[] lines = item.TextContent.Split('\n');
 
-                    // itembox[2] needs at least three lines in the row text. A shorter row throws,
+                    // lines[2] needs at least three lines in the row text. A shorter row throws,
                     // and the outer catch handles it. The first two rows never take this branch.
-                    if (count > 1 && itembox[2].Contains("---") == false)
+                    if (rowCount > 1 && lines[2].Contains("---") == false)
                     {
-                        count++;
+                        rowCount++;
                         //挿入
-                        foreach (string items in item.TextContent.Split('\n'))
+                        foreach (string line in item.TextContent.Split('\n'))
                         {
-                            var txt = Regex.Replace(items, @"\s", "");
+                            var txt = Regex.Replace(line, @"\s", "");
                             if (txt != "")
                             {
                                 // Text from the full-width bracket onward is dropped, so a note
                                 // after the value does not reach the label or the colour key.
                                 if (txt.Contains('（')) txt = txt.Substring(0, txt.IndexOf("（"));
                                 // Slots are numbered 1 to 28, four per row in the order time,
-                                // epicentre, magnitude, intensity. So count2 % 4 == 0 is always an
+                                // epicentre, magnitude, intensity. So slot % 4 == 0 is always an
                                 // intensity cell, and colorpanel holds only those keys (4, 8, …
                                 // 28).
-                                if (count2 % 4 == 0)
+                                if (slot % 4 == 0)
                                 {
                                     // The colour lookup uses the raw text, such as "5弱", before
-                                    // ShindoReplace runs. Any intensity text not listed in color2
-                                    // throws KeyNotFoundException, which the outer catch turns
-                                    // into "読み込み中" on TUNAMI_lbl and ends the refresh.
-                                    colorpanel[count2].BackColor = color2[txt];
-                                    string txt2 = ShindoReplace(txt);
-                                    lbl[count2].Text = txt2;
+                                    // ShindoReplace runs. Any intensity text not listed in
+                                    // intensityColors throws KeyNotFoundException, which the outer
+                                    // catch turns into "読み込み中" on TUNAMI_lbl and ends the refresh.
+                                    colorpanel[slot].BackColor = intensityColors[txt];
+                                    string shindo = ShindoReplace(txt);
+                                    lbl[slot].Text = shindo;
                                     // An intensity that maps to an empty string hides the first
                                     // row's intensity area. The block after the loop may show it
                                     // again.
-                                    if (count2 >= 4 && txt2 == "")
+                                    if (slot >= 4 && shindo == "")
                                     {
                                         panel3.Visible = false;
                                         color1.Visible = false;
@@ -141,57 +141,57 @@ namespace EarthquakeInformationSoftwareV2
                                         // catch below is the normal path for epicentre and
                                         // magnitude cells, not only for errors.
                                         DateTime dTime = DateTime.ParseExact(txt, format, null);
-                                        lbl[count2].Text = dTime.ToString("dd日HH時mm分ごろ");
+                                        lbl[slot].Text = dTime.ToString("dd日HH時mm分ごろ");
                                     }
                                     catch (Exception ex)
                                     {
-                                        // (count2 + 1) % 4 == 0 marks the magnitude slot (3, 7,
+                                        // (slot + 1) % 4 == 0 marks the magnitude slot (3, 7,
                                         // …). Any other slot reaching this catch is treated as the
                                         // epicentre.
-                                        if ((count2 + 1) % 4 == 0)
+                                        if ((slot + 1) % 4 == 0)
                                         {
-                                            lbl[count2].Text = txt;
+                                            lbl[slot].Text = txt;
                                             // A magnitude containing "-" from the second row on
-                                            // moves count2 back four slots, so the next cells
-                                            // overwrite those slots. count3 grows by one so the
+                                            // moves slot back by four, so the next cells
+                                            // overwrite those slots. rowLimit grows by one so the
                                             // row limit still covers seven filled rows. For
                                             // example, 7 becomes 3, then 4 after the increment
                                             // below.
-                                            if (txt.Contains("-") && count2 >= 5)
+                                            if (txt.Contains("-") && slot >= 5)
                                             {
-                                                count2 -= 4;
-                                                count3 += 1;
+                                                slot -= 4;
+                                                rowLimit += 1;
                                             }
                                         }
                                         else
                                         {
                                             // An epicentre of "---" is shown as 調査中.
-                                            lbl[count2].Text = txt.Replace("---", "調査中");
+                                            lbl[slot].Text = txt.Replace("---", "調査中");
                                         }
                                     }
                                 }
-                                count2++;
+                                slot++;
                             }
                         }
-                        // Stop once count reaches count3, so no more rows are read than the label
-                        // grid can hold.
-                        if (count == count3) break;
+                        // Stop once rowCount reaches rowLimit, so no more rows are read than the
+                        // label grid can hold.
+                        if (rowCount == rowLimit) break;
                     }
                     else
                     {
-                        foreach (string items in item.TextContent.Split('\n'))
+                        foreach (string line in item.TextContent.Split('\n'))
                         {
-                            var txt = Regex.Replace(items, @"\s", "");
+                            var txt = Regex.Replace(line, @"\s", "");
                             if (txt != "")
                             {
                                 if (txt.Contains('（')) txt = txt.Substring(0, txt.IndexOf("（"));
-                                if (count2 % 4 == 0)
+                                if (slot % 4 == 0)
                                 {
-                                    colorpanel[count2].BackColor = color2[txt];
-                                    string txt2 = ShindoReplace(txt);
-                                    lbl[count2].Text = txt2;
-                                    if (txt2 == "") lbl[count2].BringToFront();
-                                    if (count2 >= 4 && txt2 == "")
+                                    colorpanel[slot].BackColor = intensityColors[txt];
+                                    string shindo = ShindoReplace(txt);
+                                    lbl[slot].Text = shindo;
+                                    if (shindo == "") lbl[slot].BringToFront();
+                                    if (slot >= 4 && shindo == "")
                                     {
                                         panel3.Visible = false;
                                         color1.Visible = false;
@@ -203,30 +203,30 @@ namespace EarthquakeInformationSoftwareV2
                                     {
                                         string format = "yyyy年M月d日HH時mm分ごろ";
                                         DateTime dTime = DateTime.ParseExact(txt, format, null);
-                                        lbl[count2].Text = dTime.ToString("dd日HH時mm分ごろ");
+                                        lbl[slot].Text = dTime.ToString("dd日HH時mm分ごろ");
                                     }
                                     catch (Exception ex)
                                     {
-                                        if ((count2 + 1) % 4 == 0)
+                                        if ((slot + 1) % 4 == 0)
                                         {
-                                            lbl[count2].Text = txt;
-                                            if (txt.Contains("-") && count2 >= 5)
+                                            lbl[slot].Text = txt;
+                                            if (txt.Contains("-") && slot >= 5)
                                             {
-                                                count2 -= 4;
-                                                count3 += 1;
+                                                slot -= 4;
+                                                rowLimit += 1;
                                             }
                                         }
                                         else
                                         {
-                                            lbl[count2].Text = txt.Replace("---", "調査中");
+                                            lbl[slot].Text = txt.Replace("---", "調査中");
                                         }
                                     }
                                 }
-                                count2++;
+                                slot++;
                             }
                         }
-                        count++;
-                        if (count == count3) break;
+                        rowCount++;
+                        if (rowCount == rowLimit) break;
                     }
                 }
                 // Show the first row's intensity area again when its epicentre is still under
