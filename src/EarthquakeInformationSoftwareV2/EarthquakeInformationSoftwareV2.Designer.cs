@@ -321,7 +321,7 @@ namespace EarthquakeInformationSoftwareV2
             this.Shindo_lbl3.TabIndex = 12;
             this.Shindo_lbl3.Text = "0";
             this.Shindo_lbl3.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.Shindo_lbl3.Click += new System.EventHandler(this.label8_Click);
+            this.Shindo_lbl3.Click += new System.EventHandler(this.Shindo_lbl3_Click);
             this.Shindo_lbl3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
             this.Shindo_lbl3.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseMove);
             // 
@@ -408,7 +408,7 @@ namespace EarthquakeInformationSoftwareV2
             this.Shingen_lbl1.TabIndex = 18;
             this.Shingen_lbl1.Text = "読み込み中";
             this.Shingen_lbl1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Shingen_lbl1.TextAlignChanged += new System.EventHandler(this.Shingen_lbl1_TextChanged);
+            this.Shingen_lbl1.TextAlignChanged += new System.EventHandler(this.Shingen_lbl1_TextAlignChanged);
             this.Shingen_lbl1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
             this.Shingen_lbl1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseMove);
             // 
@@ -455,10 +455,10 @@ namespace EarthquakeInformationSoftwareV2
             this.time_lbl1.Size = new System.Drawing.Size(183, 18);
             this.time_lbl1.TabIndex = 21;
             this.time_lbl1.Text = "0000年00月00日00時00分ごろ";
-            this.time_lbl1.TextAlignChanged += new System.EventHandler(this.time_lbl1_TextChanged);
+            this.time_lbl1.TextAlignChanged += new System.EventHandler(this.time_lbl1_TextAlignChanged);
             this.time_lbl1.CursorChanged += new System.EventHandler(this.time_lbl1_CursorChanged);
             this.time_lbl1.DockChanged += new System.EventHandler(this.time_lbl1_DockChanged);
-            this.time_lbl1.TextChanged += new System.EventHandler(this.time_lbl1_TextChanged_1);
+            this.time_lbl1.TextChanged += new System.EventHandler(this.time_lbl1_TextChanged);
             this.time_lbl1.Click += new System.EventHandler(this.time_lbl1_Click);
             this.time_lbl1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
             this.time_lbl1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseMove);

@@ -244,7 +244,7 @@ namespace EarthquakeInformationSoftwareV2
             }
         }
 
-        private void label8_Click(object sender, EventArgs e)
+        private void Shindo_lbl3_Click(object sender, EventArgs e)
         {
 
         }
@@ -320,14 +320,12 @@ namespace EarthquakeInformationSoftwareV2
 
         }
 
-        private void time_lbl1_TextChanged(object sender, EventArgs e)
+        private void time_lbl1_TextAlignChanged(object sender, EventArgs e)
         {
-            // time_lbl1 holds the newest row's time, so the sound plays whenever a refresh changes
-            // it.
             PlaySound();
         }
 
-        private void Shingen_lbl1_TextChanged(object sender, EventArgs e)
+        private void Shingen_lbl1_TextAlignChanged(object sender, EventArgs e)
         {
 
         }
@@ -399,8 +397,10 @@ namespace EarthquakeInformationSoftwareV2
             PlaySound();
         }
 
-        private void time_lbl1_TextChanged_1(object sender, EventArgs e)
+        private void time_lbl1_TextChanged(object sender, EventArgs e)
         {
+            // time_lbl1 holds the newest row's time, so the sound plays whenever a refresh changes
+            // it.
             PlaySound();
         }
 
