@@ -83,7 +83,7 @@ namespace EarthquakeInformationSoftwareV2
             this.time_lbl6 = new System.Windows.Forms.Label();
             this.time_lbl7 = new System.Windows.Forms.Label();
             this.Earthquakeinformation_tm = new System.Windows.Forms.Timer(this.components);
-            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.Tunami_tm = new System.Windows.Forms.Timer(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -806,11 +806,11 @@ namespace EarthquakeInformationSoftwareV2
             this.Earthquakeinformation_tm.Interval = 20000;
             this.Earthquakeinformation_tm.Tick += new System.EventHandler(this.Earthquakeinformation_tm_Tick);
             // 
-            // timer1
+            // Tunami_tm
             // 
-            this.timer1.Enabled = true;
-            this.timer1.Interval = 5000;
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.Tunami_tm.Enabled = true;
+            this.Tunami_tm.Interval = 5000;
+            this.Tunami_tm.Tick += new System.EventHandler(this.Tunami_tm_Tick);
             // 
             // panel1
             // 
@@ -987,7 +987,7 @@ namespace EarthquakeInformationSoftwareV2
         private System.Windows.Forms.Label time_lbl6;
         private System.Windows.Forms.Label time_lbl7;
         private System.Windows.Forms.Timer Earthquakeinformation_tm;
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer Tunami_tm;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel3;

@@ -259,7 +259,7 @@ namespace EarthquakeInformationSoftwareV2
             // Run both refreshes at once so data appears without waiting for the first timer
             // interval of 20 s or 5 s.
             Earthquakeinformation_tm_Tick(sender, e);
-            timer1_Tick(sender, e);
+            Tunami_tm_Tick(sender, e);
 
             // Owner must already be set when the form loads, because SetLocation and both
             // subscriptions read it.
@@ -330,7 +330,7 @@ namespace EarthquakeInformationSoftwareV2
 
         }
 
-        private async void timer1_Tick(object sender, EventArgs e)
+        private async void Tunami_tm_Tick(object sender, EventArgs e)
         {
             try
             {
@@ -338,13 +338,13 @@ namespace EarthquakeInformationSoftwareV2
                 string URL = Environment.GetEnvironmentVariable("EARTHQUAKE_JSON_URL") ?? "https://dev.quakefeed.example/webapi/earthquake/post_data.json";
                 string JSON = await client.GetStringAsync(URL);
                 client.Dispose();
-                // A missing Body, Comments or Earthquake leads to a null dereference, which the
-                // catch below turns into "読み込み中".
-                Root easy = JsonConvert.DeserializeObject<Root>(JSON); //jsonを管理しやすく
+                // A missing Body, Comments, Earthquake or OriginTime leads to a null dereference
+                // (OriginTime's at ToString), which the catch below turns into "読み込み中".
+                Root root = JsonConvert.DeserializeObject<Root>(JSON); //jsonを管理しやすく
 
-                string Tunami = easy.Body.Comments.Observation;//津波の関連
-                string TIme = easy.Body.Earthquake.OriginTime;
-                Test.Text = TIme.ToString();
+                string Tunami = root.Body.Comments.Observation;//津波の関連
+                string originTime = root.Body.Earthquake.OriginTime;
+                Test.Text = originTime.ToString();
 
                 //津波に関係あるかないか
                 if (Tunami.Contains("太平洋の広域に津波発生の可能性があります。"))
